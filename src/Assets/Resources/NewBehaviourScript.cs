@@ -18,8 +18,4 @@ public class NewBehaviourScript : MonoBehaviour
     {
         Application.OpenURL(enlace);
     }
-
- 
-      
-       
 }
